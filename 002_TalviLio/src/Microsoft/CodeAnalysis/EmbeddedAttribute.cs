@@ -1,0 +1,12 @@
+namespace Microsoft.CodeAnalysis
+{
+    /// <summary>
+    /// Marker attribute in the Microsoft.CodeAnalysis namespace; it has no members.
+    /// </summary>
+    internal sealed class EmbeddedAttribute : System.Attribute
+    {
+        public EmbeddedAttribute()
+        {
+        }
+    }
+}
