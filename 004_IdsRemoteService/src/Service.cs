@@ -91,7 +91,7 @@ namespace IdsRemoteService {
 
           Service() {
                this.Timeout = DEFAULT_TIMEOUT_IN_SECONDS * 1000;
-               Url = ENDPOINT_ADDRESS;
+               Url = Environment.GetEnvironmentVariable("IDS_URL") ?? ENDPOINT_ADDRESS;
                AddressCache = new MemoryAddressCache(this);
           }
 
