@@ -14,9 +14,8 @@ using Android.Runtime;
 using Android.Views;
 
 using Xamarin.Essentials;
-using static AndroidGlobals;
+using static TalviLio.Droid.AndroidGlobals;
 using AndroidX.Core.Content;
-using Android.Graphics;
 using AppUpdater;
 
 namespace TalviLio.Droid

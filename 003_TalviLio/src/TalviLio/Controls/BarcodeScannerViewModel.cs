@@ -1,7 +1,6 @@
 using System.Linq.Expressions;
 
 using System.Windows.Input;
-using CommandViewModel;
 
 using System;
 

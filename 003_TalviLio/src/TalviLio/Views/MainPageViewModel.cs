@@ -1,13 +1,9 @@
 using System;
 using System.Linq;
-using CommandViewModel;
 using IdsRemoteService;
 using System.Windows.Input;
 using WeakEvent;
-using ViewModelsBase;
-using IdsRemoteService.Ids;
 using Transitions;
-using Updater;
 using XamlViewModel.Xamarin;
 using Xamarin.Forms;
 
@@ -126,6 +122,7 @@ namespace TalviLio.Views
     public ICommand OnUpdateAvailableButtonClick => this.Commands[nameof(this.OnUpdateAvailableButtonClick)];
     public void Execute_OnUpdateAvailableButtonClick()
     {
+      AppUpdater.Updates.RunUpdate();
     }
 
     //---------------------------------------------------

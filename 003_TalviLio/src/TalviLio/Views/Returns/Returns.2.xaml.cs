@@ -1,10 +1,10 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using TalviLio.Controls;
+using TalviLio.ViewModels.Returns;
 
 namespace TalviLio.Views.Returns
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class Returns : ContentView
 	{
 		/// <summary>
@@ -12,7 +12,7 @@ namespace TalviLio.Views.Returns
 		/// fields, as no binding here controls their visibility.
 		/// </summary>
 		private FlexLayout Root;
-		private Entry ReturnId;
+		public Entry ReturnId;
 		private Frame Scanner;
 		private BarcodeScanner BarcodeScanner;
 		private Frame PodAndSign;
@@ -21,13 +21,8 @@ namespace TalviLio.Views.Returns
 
 		/// <summary>
 		/// Builds the whole screen in code, so the XAML-generated InitializeComponent is replaced
-		/// by the private method below.
+		/// by this method.
 		/// </summary>
-		public Returns ()
-		{
-			InitializeComponent ();
-		}
-
 		private void InitializeComponent ()
 		{
 			Resources = new ResourceDictionary ();
@@ -103,7 +98,7 @@ namespace TalviLio.Views.Returns
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				HeightRequest = 1,
 				SelectionMode = SelectionMode.Single,
-				ItemTemplate = new DataTemplate (LoadTripEntryTemplate)
+				ItemTemplate = CreatePieceTemplate ()
 			};
 			FlexLayout.SetGrow (tripEntries, 1);
 			tripEntries.SetBinding (ItemsView.ItemsSourceProperty, "TripDisplayEntries");

@@ -118,17 +118,17 @@ namespace TalviLio.Views.Returns
             // Shown when the typed id is rejected; the message states the ten-digit rule.
             M.OnBadReturnId = async () =>
             {
-                await bt("Return Id must be exactly 10 digits");
+                await ShowErrorAndFocus("Return Id must be exactly 10 digits");
             };
 
             M.OnNoShipmentsFound = async () =>
             {
-                await bt("No Shipments Found ");
+                await ShowErrorAndFocus("No Shipments Found ");
             };
 
             M.OnConfirmExitApplication = async () =>
             {
-                return await bu("ExitApplication");
+                return await ConfirmAndFocus("ExitApplication");
             };
         }
     }

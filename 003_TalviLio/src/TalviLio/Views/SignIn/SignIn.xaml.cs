@@ -3,7 +3,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using ViewModelsBase;
 using System.Linq.Expressions;
 using System.Windows.Input;
 using IdsRemoteService;
