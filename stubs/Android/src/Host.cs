@@ -234,7 +234,7 @@ namespace Android
 		}
 
 		static bool IsShown(Element element) =>
-			element == null || element is Xamarin.Forms.Application || (!(element is VisualElement v) || v.IsVisible) && IsShown(element.Parent);
+			element == App || element != null && !(element is Xamarin.Forms.Application) && (!(element is VisualElement v) || v.IsVisible) && IsShown(element.Parent);
 
 		/// <summary>
 		/// The visible elements in drawing order: a later one lies on top of an earlier one.
