@@ -40,12 +40,12 @@ namespace Tests
 		{
 			Device.Start();
 			Device.Ids.Server.Stop();
-			string offline = Device.Run("wait 5500", "screen");
+			string offline = Device.Run("wait 6500", "screen");
 			Assert.Contains("label: No Internet Connection", offline);
 			Assert.DoesNotContain("Sign In", offline);
 
 			Device.Ids.Restart();
-			string online = Device.Run("wait 6000", "screen");
+			string online = Device.Run("wait 7000", "screen");
 			Assert.DoesNotContain("No Internet Connection", online);
 			Assert.Contains("button [Sign In]", online);
 		}

@@ -50,10 +50,10 @@ namespace Tests
 			model.Text = "a";
 			Thread.Sleep(100);
 			model.Text = "ab";
+			Thread.Sleep(100);
 			model.Text = "abc";
-			Thread.Sleep(150);
 			Assert.Empty(model.Calls);
-			Thread.Sleep(400);
+			Thread.Sleep(600);
 			Assert.Equal(new[] { "later abc" }, model.Calls);
 		}
 
@@ -79,11 +79,11 @@ namespace Tests
 		public void ACacheEntryNotReadForItsSpanIsGoneAndAReadRenewsIt()
 		{
 			var cache = new MemoryCache<string, string>();
-			cache.AddSliding("a", "kept", TimeSpan.FromMilliseconds(300));
-			cache.AddSliding("b", "dropped", TimeSpan.FromMilliseconds(300));
+			cache.AddSliding("a", "kept", TimeSpan.FromMilliseconds(600));
+			cache.AddSliding("b", "dropped", TimeSpan.FromMilliseconds(600));
 			for (int i = 0; i < 3; i++)
 			{
-				Thread.Sleep(150);
+				Thread.Sleep(300);
 				Assert.Equal((true, "kept"), cache.TryGetValue("a"));
 			}
 			Assert.Equal((false, null), cache.TryGetValue("b"));

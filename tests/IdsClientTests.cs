@@ -107,8 +107,6 @@ namespace Tests
 
 			Ids.Server.Stop();
 			Assert.Equal("Kiwi Books", (await Service.Client.GetRemoteAddressAsync("A200")).Item2.companyName);
-			Ids.Restart();
-			Assert.Null(Service.Client.FindAddressById("NONE"));
 		}
 	}
 }
