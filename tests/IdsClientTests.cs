@@ -17,14 +17,14 @@ namespace Tests
 
 		public IdsServerFixture() => Restart();
 
-		public void Restart()
+		public void Restart(string dataFile = "sample-data.xml")
 		{
 			Server?.Stop();
 			var probe = new TcpListener(IPAddress.Loopback, 0);
 			probe.Start();
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
-			Server = new IdsServer.Server(port, "sample-data.xml");
+			Server = new IdsServer.Server(port, dataFile);
 			Server.Start();
 			Service.Client.Url = Server.Url;
 		}
@@ -99,8 +99,15 @@ namespace Tests
 		[Fact]
 		public async System.Threading.Tasks.Task RemoteAddressIsCachedButAnUnknownOneIsNot()
 		{
+			var data = System.Xml.Linq.XElement.Load("sample-data.xml");
+			data.Elements("address").Single(a => (string)a.Attribute("id") == "A200").Remove();
+			string file = System.IO.Path.GetTempFileName();
+			data.Save(file);
+			Ids.Restart(file);
 			Service.Client.Login("driver", "secret");
-			Assert.Equal((false, null), await Service.Client.GetRemoteAddressAsync("NONE"));
+			Assert.Equal((false, null), await Service.Client.GetRemoteAddressAsync("A200"));
+
+			Ids.Restart();
 			var (found, address) = await Service.Client.GetRemoteAddressAsync("A200");
 			Assert.True(found);
 			Assert.Equal(("Kiwi Books", "5 Cuba Street", "Wellington"), (address.companyName, address.street, address.city));
