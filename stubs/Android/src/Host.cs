@@ -64,7 +64,8 @@ namespace Android
 		}
 
 		/// <summary>
-		/// Runs one console command, then waits until the app is idle.
+		/// Runs one console command, then waits until the app is idle. A command that names what
+		/// is not (yet) shown or enabled is tried again after each idle wait, for up to 5 s.
 		/// </summary>
 		public static void Run(string command)
 		{
@@ -73,7 +74,13 @@ namespace Android
 			if (words[0] == "wait")
 				Thread.Sleep(int.Parse(rest));
 			else
-				MainThread.Invoke(() => { Do(words[0], rest); return 0; });
+			{
+				string missing;
+				for (DateTime end = DateTime.UtcNow.AddSeconds(5); (missing = MainThread.Invoke(() => Do(words[0], rest))) != null && DateTime.UtcNow < end;)
+					WaitIdle();
+				if (missing != null)
+					Print(missing);
+			}
 			WaitIdle();
 		}
 
@@ -83,7 +90,10 @@ namespace Android
 				Thread.Sleep(50);
 		}
 
-		static void Do(string verb, string rest)
+		/// <summary>
+		/// Does one command on the main thread; what it names and does not find is returned.
+		/// </summary>
+		static string Do(string verb, string rest)
 		{
 			switch (verb)
 			{
@@ -93,18 +103,14 @@ namespace Android
 				case "tap":
 					var button = Shown().OfType<View>().LastOrDefault(v => v.IsEnabled && (v is Button b && b.Text == rest || v is ImageButton i && (i.Source as FileImageSource)?.File == rest));
 					if (button == null)
-						Print("no enabled button " + rest);
-					else
-						((IButtonController)button).SendClicked();
+						return "no enabled button " + rest;
+					((IButtonController)button).SendClicked();
 					break;
 				case "type":
 				case "enter":
 					Entry entry = Shown().OfType<Entry>().Where(e => rest == e.Placeholder || rest.StartsWith(e.Placeholder + " ")).OrderBy(e => e.Placeholder.Length).LastOrDefault();
 					if (entry == null || !entry.IsEnabled)
-					{
-						Print("no enabled entry for " + rest);
-						break;
-					}
+						return "no enabled entry for " + rest;
 					entry.Focus();
 					if (verb == "enter")
 						entry.SendCompleted();
@@ -131,12 +137,12 @@ namespace Android
 					Print("camera sees " + rest);
 					break;
 				case "answer":
-					Answer(rest);
-					break;
+					return Answer(rest) ? null : "no open dialog with " + rest;
 				default:
 					Print("unknown command " + verb);
 					break;
 			}
+			return null;
 		}
 
 		static void Key(Keycode code, char c)
@@ -146,21 +152,19 @@ namespace Android
 		}
 
 		/// <summary>
-		/// Answers the newest open alert or dialog with one of its buttons.
+		/// Answers the newest open alert or dialog with one of its buttons; false when none is open.
 		/// </summary>
-		public static void Answer(string button)
+		public static bool Answer(string button)
 		{
 			lock (Dialogs)
 			{
 				int open = Dialogs.FindLastIndex(d => d.Buttons.Contains(button));
 				if (open < 0)
-				{
-					Print("no open dialog with " + button);
-					return;
-				}
+					return false;
 				var dialog = Dialogs[open];
 				Dialogs.RemoveAt(open);
 				MainThread.Post(() => dialog.Answer(button));
+				return true;
 			}
 		}
 
