@@ -99,12 +99,8 @@ namespace TalviLio.Controls
         public bool Focus() { FocusEntry(); return true; }
 
 
-        /// <summary>
-        /// Registered under the name "IsVisible" while the CLR property is IsEnabled; bindings and
-        /// styles resolve by that registered name.
-        /// </summary>
         public static readonly BindableProperty IsEnabledProperty =
-            BindableProperty.Create("IsVisible", typeof(bool), typeof(BarcodeScanner), defaultValue: false,
+            BindableProperty.Create(nameof(IsEnabled), typeof(bool), typeof(BarcodeScanner), defaultValue: false,
                 defaultBindingMode: BindingMode.OneWay, propertyChanged: IsEnabledPropertyChanged);
 
         private static void IsEnabledPropertyChanged(BindableObject bindable, object oldValue, object newValue)

@@ -49,8 +49,9 @@ namespace TalviLio.Controls
                     // new worker, since the count is zero again.
                     if (BarcodeFifo.Count == 0)
                       return;
+                    // The barcode stays queued until it is dispatched, so a barcode added
+                    // meanwhile finds the queue not empty and starts no second worker.
                     BCode = BarcodeFifo.First.Value;
-                    BarcodeFifo.RemoveFirst();
                   }
                   Dispatcher
                   (
@@ -59,9 +60,11 @@ namespace TalviLio.Controls
                       Owner.Barcode = BCode;
                     }
                   );
+                  lock (BarcodeFifo)
+                    BarcodeFifo.RemoveFirst();
                 }
               }
-              finally
+              catch
               {
                 // If Owner.Barcode dispatch throws, the queue is emptied so the next barcode
                 // restarts a worker instead of waiting forever.
@@ -69,6 +72,7 @@ namespace TalviLio.Controls
                 {
                   BarcodeFifo.Clear();
                 }
+                throw;
               }
             }
           );

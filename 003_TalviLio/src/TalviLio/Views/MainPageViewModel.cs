@@ -48,6 +48,8 @@ namespace TalviLio.Views
     /// </summary>
     private bool OnLine = true;     // We assume we have internet on startup
 
+    private int Pinging;
+
     
     protected override void OnInitialised()
     {
@@ -142,12 +144,16 @@ namespace TalviLio.Views
     /// </summary>
     private async void OnPingTimerOnElapsed(object sender, System.Timers.ElapsedEventArgs elapsedEventArgs)
     {
+      // A tick that comes while a ping is still pending is skipped, so pings never overlap.
+      if (System.Threading.Interlocked.Exchange(ref this.Pinging, 1) == 1)
+        return;
       bool On = await Service.Client.PingAsync();
       if (On != this.OnLine)
       {
         this.OnLine = On;
         Dispatcher(() => this.Show(On ? MainPageViewModel.STATE.INTERNET : MainPageViewModel.STATE.NO_INTERNET));
       }
+      this.Pinging = 0;
       _OnPing.Raise(this, On);
     }
   }
