@@ -84,10 +84,12 @@ namespace Tests
 		}
 
 		[Fact]
-		public void HidingTheKeyboardReachesTheFocusedView()
+		public void ShowingAndHidingTheKeyboardReachTheFocusedView()
 		{
 			Device.Start();
 			Device.Run("type Enter Password x");
+			Globals.Keyboard.Show = true;
+			Assert.Contains("soft keyboard shown", Device.Run("wait 100"));
 			Globals.Keyboard.Show = false;
 			Assert.Contains("soft keyboard hidden", Device.Run("wait 100"));
 		}
@@ -102,6 +104,7 @@ namespace Tests
 			Android.OS.Build.VERSION.Release = "8.1.0";
 			Assert.Equal("8.1.0", AndroidGlobals.Android.Version);
 			Assert.Equal((8, 1), (AndroidGlobals.Android.MajorVersion, AndroidGlobals.Android.MinorVersion));
+			Assert.Equal(801, AndroidGlobals.Android.VersionAsInt); // before 12's 1200
 
 			MainActivity.Instance.Resources.DisplayMetrics.Density = 2f;
 			Assert.Equal(50, AndroidGlobals.Android.ConvertPixelsToDp(101));

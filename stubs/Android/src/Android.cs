@@ -269,13 +269,20 @@ namespace Android.Views
 
 namespace Android.Views.InputMethods
 {
-	public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1 }
+	public enum HideSoftInputFlags { None = 0 }
+	public enum ShowFlags { Implicit = 1 }
 
 	public class InputMethodManager
 	{
 		public bool HideSoftInputFromWindow(object windowToken, HideSoftInputFlags flags)
 		{
-			Host.Print("soft keyboard hidden" + (flags == 0 ? "" : $" ({flags})"));
+			Host.Print("soft keyboard hidden");
+			return true;
+		}
+
+		public bool ShowSoftInput(View view, ShowFlags flags)
+		{
+			Host.Print($"soft keyboard shown ({flags})");
 			return true;
 		}
 	}

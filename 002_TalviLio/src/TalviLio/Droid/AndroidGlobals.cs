@@ -69,7 +69,7 @@ namespace TalviLio.Droid
 				get
 				{
 					if (AsInt == -1)
-						AsInt = int.Parse(Version.Replace(".", "").Trim());
+						AsInt = MajorVersion * 100 + MinorVersion;
 
 					return AsInt;
 				}

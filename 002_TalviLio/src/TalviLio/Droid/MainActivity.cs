@@ -196,7 +196,7 @@ namespace TalviLio.Droid
                     if (status != PermissionStatus.Granted)
                         ShowErrorDialogue(text);
                 }
-                if (granted != null)
+                if (granted != null && status == PermissionStatus.Granted)
                     await granted();
             }
         }

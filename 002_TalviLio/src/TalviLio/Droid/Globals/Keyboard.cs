@@ -50,9 +50,10 @@ namespace TalviLio.Droid.Globals
 				if (view != null)
 				{
 					InputMethodManager imm = (InputMethodManager)Activity.GetSystemService(Context.InputMethodService);
-					// Both paths call HideSoftInputFromWindow; show only changes the flag to
-					// ImplicitOnly.
-					imm?.HideSoftInputFromWindow(view.WindowToken, show ? HideSoftInputFlags.ImplicitOnly : 0);
+					if (show)
+						imm?.ShowSoftInput(view, ShowFlags.Implicit);
+					else
+						imm?.HideSoftInputFromWindow(view.WindowToken, 0);
 				}
 			});
 		}
