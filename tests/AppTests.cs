@@ -21,12 +21,12 @@ namespace Tests
 			Device.Run("type Enter User Name. retired", "type Enter Password ");
 			Assert.Contains("button [Sign In] (disabled)", Device.Run("screen"));
 
-			string refused = Device.Run("type Enter Password oldpass", "tap Sign In");
+			string refused = Device.RunUntil("alert:", "type Enter Password oldpass", "tap Sign In");
 			Assert.Contains("alert: Error: Invalid user name or password [OK]", refused);
 			Assert.Contains("sound: Warning", refused);
-			Assert.Contains("alert: Error: Invalid user name or password", Device.Run("answer OK", "type Enter Password wrong", "tap Sign In"));
+			Assert.Contains("alert: Error: Invalid user name or password", Device.RunUntil("alert:", "answer OK", "type Enter Password wrong", "tap Sign In"));
 
-			Device.Run("answer OK", "type Enter User Name. driver", "type Enter Password secret", "tap Sign In", "wait 1200");
+			Device.RunUntil("entry [Enter Return Id]", "answer OK", "type Enter User Name. driver", "type Enter Password secret", "tap Sign In", "wait 1200");
 			string screen = Device.Run("screen");
 			Assert.Contains("entry [Enter Return Id]:  (focused)", screen);
 			Assert.DoesNotContain("Sign In", screen);
@@ -40,12 +40,14 @@ namespace Tests
 		{
 			Device.Start();
 			Device.Ids.Server.Stop();
-			string offline = Device.Run("wait 6500", "screen");
+			Device.RunUntil("label: No Internet Connection", "wait 6500");
+			string offline = Device.Run("screen");
 			Assert.Contains("label: No Internet Connection", offline);
 			Assert.DoesNotContain("Sign In", offline);
 
 			Device.Ids.Restart();
-			string online = Device.Run("wait 7000", "screen");
+			Device.RunUntil("button [Sign In]", "wait 7000");
+			string online = Device.Run("screen");
 			Assert.DoesNotContain("No Internet Connection", online);
 			Assert.Contains("button [Sign In]", online);
 		}

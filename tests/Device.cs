@@ -54,13 +54,26 @@ namespace Tests
 			return Printed.ToString(from, Printed.Length - from);
 		}
 
+		/// <summary>
+		/// Runs console commands, then looks at the screen until what was printed holds the text,
+		/// for up to 10 s: IDS answers come off the main thread and can outlast the idle wait.
+		/// </summary>
+		public string RunUntil(string text, params string[] commands)
+		{
+			int from = Printed.Length;
+			Run(commands);
+			for (DateTime end = DateTime.UtcNow.AddSeconds(10); !Printed.ToString(from, Printed.Length - from).Contains(text) && DateTime.UtcNow < end;)
+				Run("wait 100", "screen");
+			return Printed.ToString(from, Printed.Length - from);
+		}
+
 		public string SignIn()
 		{
 			Start();
-			return Run("type Enter User Name. driver", "type Enter Password secret", "tap Sign In", "wait 1200");
+			return RunUntil("entry [Enter Return Id]", "type Enter User Name. driver", "type Enter Password secret", "tap Sign In", "wait 1200");
 		}
 
-		public string OpenReturn(string id = "1234567890") => Run("type Enter Return Id " + id, "enter Enter Return Id");
+		public string OpenReturn(string id = "1234567890") => RunUntil("label: Scan Item", "type Enter Return Id " + id, "enter Enter Return Id");
 
 		/// <summary>
 		/// Runs the host program itself with a script on its standard input.

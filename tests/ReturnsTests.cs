@@ -24,7 +24,7 @@ namespace Tests
 		{
 			Assert.Contains("alert: Error: Return Id must be exactly 10 digits [OK]", Device.Run("keys 12345\\n"));
 			Assert.Contains("alert: Error: Return Id must be exactly 10 digits [OK]", Device.Run("answer OK", "type Enter Return Id 12345abcde", "enter Enter Return Id"));
-			Assert.Contains("alert: Error: No Shipments Found  [OK]", Device.Run("answer OK", "type Enter Return Id 9999999999", "enter Enter Return Id"));
+			Assert.Contains("alert: Error: No Shipments Found  [OK]", Device.RunUntil("alert:", "answer OK", "type Enter Return Id 9999999999", "enter Enter Return Id"));
 			Device.Run("answer OK");
 			Assert.Contains("entry [Enter Return Id]: 9999999999 (focused)", Device.Run("screen"));
 		}
@@ -32,7 +32,8 @@ namespace Tests
 		[Fact]
 		public void AScannedReturnIdShowsTheParcelsTheCompanyAndTheScanner()
 		{
-			string screen = Device.Run("keys 1234567890\\n", "screen");
+			Device.RunUntil("label: Scan Item", "keys 1234567890\\n");
+			string screen = Device.Run("screen");
 			Assert.Contains("label: Harbour Fashion Ltd\nlabel: 12 Quay Street, Auckland\nitem: PX0001 | T1001 [UnScannedColor]\nitem: PX0002 | T1002 [UnScannedColor]\nitem: PX0003 | T1003 [UnScannedColor]\nbutton [Finalise] (disabled)\nbutton [Cancel]\nlabel: Scan Item\nentry []:  (focused)", screen);
 			Assert.DoesNotContain("Exit Application", screen);
 		}
@@ -42,8 +43,9 @@ namespace Tests
 		{
 			Device.OpenReturn();
 			Assert.Contains("button [Accept] (disabled)", Device.Run("screen"));
-			Assert.Contains("sound: BadScan", Device.Run("keys ZZ9999", "wait 400"));
-			string screen = Device.Run("keys PX0002", "wait 400", "screen");
+			Assert.Contains("sound: BadScan", Device.RunUntil("sound:", "keys ZZ9999"));
+			Device.RunUntil("T1002 [ScannedColor]", "keys PX0002");
+			string screen = Device.Run("screen");
 			Assert.Contains("item: PX0001 | T1001 [UnScannedColor]\nitem: PX0002 | T1002 [ScannedColor] (selected)", screen);
 			Assert.Contains("button [Accept]\n", screen);
 
@@ -56,7 +58,7 @@ namespace Tests
 		public void TheCameraScansABarcodeIntoTheReturn()
 		{
 			Device.OpenReturn();
-			Device.Run("camera ../../../../stubs/ZXing.Mobile/samples/PX0003.png", "tap barcode.png");
+			Device.RunUntil("T1003 [ScannedColor]", "camera ../../../../stubs/ZXing.Mobile/samples/PX0003.png", "tap barcode.png");
 			Assert.Contains("item: PX0003 | T1003 [ScannedColor] (selected)", Device.Run("screen"));
 		}
 
@@ -64,7 +66,9 @@ namespace Tests
 		public void FinaliseTakesANameAndASignatureAndMarksTheScannedTripsPickedUp()
 		{
 			Device.OpenReturn();
-			Device.Run("keys PX0001", "wait 400", "keys PX0003", "wait 400", "tap Accept", "tap Finalise");
+			Device.RunUntil("T1001 [ScannedColor]", "keys PX0001");
+			Device.RunUntil("T1003 [ScannedColor]", "keys PX0003");
+			Device.Run("tap Accept", "tap Finalise");
 			Assert.Contains("button [Finalise] (disabled)", Device.Run("type Your Name Jane Doe", "screen"));
 
 			Assert.Contains("orientation: Landscape", Device.Run("tap Sign"));
@@ -73,7 +77,7 @@ namespace Tests
 			Assert.Contains("button [Sign]\nbutton [Finalise]\n", Device.Run("screen"));
 			Assert.Contains("button [Sign]\nbutton [Finalise] (disabled)", Device.Run("type Your Name  ", "screen"));
 
-			Device.Run("type Your Name Jane Doe", "tap Finalise");
+			Device.RunUntil("IDS: trip T1003", "type Your Name Jane Doe", "tap Finalise");
 			Assert.Contains("entry [Enter Return Id]:  (focused)\nbutton [Exit Application]", Device.Run("screen"));
 			Service.Client.Login("driver", "secret");
 			var trips = Service.Client.FindTripsByPallet(Service.METRO, "1234567890");
@@ -86,19 +90,21 @@ namespace Tests
 		public void ARefusedUpdateKeepsTheReturnForAnotherTry()
 		{
 			Device.OpenReturn();
-			Device.Run("keys PX0001", "wait 400", "tap Accept", "tap Finalise", "type Your Name Jane Doe", "tap Sign", "sign 1,1 2,2", "tap OK");
+			Device.RunUntil("T1001 [ScannedColor]", "keys PX0001");
+			Device.Run("tap Accept", "tap Finalise", "type Your Name Jane Doe", "tap Sign", "sign 1,1 2,2", "tap OK");
 			Service.Client.Login("driver", "wrong");
-			Assert.Contains("alert: Error: Trip T1001 could not be updated [OK]", Device.Run("tap Finalise"));
+			Assert.Contains("alert: Error: Trip T1001 could not be updated [OK]", Device.RunUntil("alert:", "tap Finalise"));
 			Service.Client.Login("driver", "secret");
 			Assert.Contains("entry [Your Name]: Jane Doe", Device.Run("answer OK", "screen"));
-			Assert.Contains("IDS: trip T1001 updated: status PICKED_UP, pod name Jane Doe", Device.Run("tap Finalise"));
+			Assert.Contains("IDS: trip T1001 updated: status PICKED_UP, pod name Jane Doe", Device.RunUntil("IDS: trip T1001", "tap Finalise"));
 		}
 
 		[Fact]
 		public void CancelDropsTheReturn()
 		{
 			Device.OpenReturn();
-			Device.Run("keys PX0001", "wait 400", "tap Accept", "tap Cancel");
+			Device.RunUntil("T1001 [ScannedColor]", "keys PX0001");
+			Device.Run("tap Accept", "tap Cancel");
 			string screen = Device.Run("screen");
 			Assert.Contains("entry [Enter Return Id]:  (focused)\nbutton [Exit Application]", screen);
 			Assert.DoesNotContain("item:", screen);
