@@ -26,7 +26,7 @@ namespace Tests
 			Assert.Contains("sound: Warning", refused);
 			Assert.Contains("alert: Error: Invalid user name or password", Device.RunUntil("alert:", "answer OK", "type Enter Password wrong", "tap Sign In"));
 
-			Device.RunUntil("entry [Enter Return Id]", "answer OK", "type Enter User Name. driver", "type Enter Password secret", "tap Sign In", "wait 1200");
+			Device.RunUntil("entry [Enter Return Id]", "answer OK", "type Enter User Name. driver", "type Enter Password secret", "tap Sign In");
 			string screen = Device.Run("screen");
 			Assert.Contains("entry [Enter Return Id]:  (focused)", screen);
 			Assert.DoesNotContain("Sign In", screen);
@@ -68,7 +68,7 @@ namespace Tests
 			string saved = UpdatesFolder(101);
 			Device.SignIn();
 			Environment.SetEnvironmentVariable("UPDATES_URL", null);
-			Assert.Contains("button [Update Available]", Device.Run("screen"));
+			Assert.Contains("button [Update Available]", Device.RunUntil("button [Update Available]"));
 			Assert.Equal("build 101", File.ReadAllText(saved));
 			Assert.Contains("activity started: action android.intent.action.INSTALL_PACKAGE, data content://com.welritra.fileprovider/downloads/com.welritra.talvilio.apk, type application/vnd.android.package-archive",
 				Device.Run("tap Update Available"));
